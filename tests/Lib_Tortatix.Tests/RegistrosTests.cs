@@ -1,5 +1,4 @@
 using System;
-using Lib_Tortatix.Cliente;
 using Lib_Tortatix.Cobranza;
 using Xunit;
 
