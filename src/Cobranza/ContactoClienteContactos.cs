@@ -1,5 +1,3 @@
-using Lib;
-
 namespace Lib_Tortatix.Cobranza
 {
     public class ContactoClienteContactos

@@ -1,4 +1,3 @@
-using Lib;
 using System;
 
 namespace Lib_Tortatix.Cobranza
